@@ -1,0 +1,6 @@
+/// <summary>
+/// BG用コンテナ
+/// </summary>
+public class GameBGContainer
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// バトルオブジェクトコンテナ
+/// </summary>
+public class GameBattleObjectContainer
+{
+}

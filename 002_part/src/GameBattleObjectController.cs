@@ -1,0 +1,6 @@
+/// <summary>
+/// バトルオブジェクトコントローラ
+/// </summary>
+public class GameBattleObjectController
+{
+}

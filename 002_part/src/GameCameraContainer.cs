@@ -1,0 +1,6 @@
+/// <summary>
+/// カメラコンテナ
+/// </summary>
+public class GameCameraContainer
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// プレイヤーコンテナ
+/// </summary>
+public class GamePlayerContainer
+{
+}

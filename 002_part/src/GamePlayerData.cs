@@ -1,0 +1,6 @@
+/// <summary>
+/// インゲームプレイヤーデータ
+/// </summary>
+public class GamePlayerData
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// クエスト用一時ステータス
+/// </summary>
+public class TempQuestStatus : ITempQuestStatus
+{
+}
