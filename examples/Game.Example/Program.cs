@@ -30,8 +30,9 @@ public static class Program
         }
 
         // Battle scene: set the quest unit manager, then run the sequence phase by phase.
-        GameCommonReference.QuestUnitManager = new GameQuestUnitManager();
-        var sequence = new ExampleSequence();
+        var manager = new GameQuestUnitManager();
+        GameCommonReference.QuestUnitManager = manager;
+        var sequence = new ExampleSequence(manager);
         sequence.Initialize();
         sequence.CutIn();
         sequence.Layout();
@@ -56,6 +57,14 @@ public static class Program
 
 public class ExampleSequence : GameSequenceBase
 {
+    // The manager the scene set, to tell whether each getter returns that manager's own object.
+    private readonly GameQuestUnitManager sceneManager;
+
+    public ExampleSequence(GameQuestUnitManager sceneManager)
+    {
+        this.sceneManager = sceneManager;
+    }
+
     private void Print(string phase, string reached)
     {
         Console.WriteLine("phase {0}: {1}", phase, reached);
@@ -68,18 +77,18 @@ public class ExampleSequence : GameSequenceBase
 
     public override void Initialize() { Print("Initialize", "in-game player data " + GetInGamePlayerData().GetType().Name); }
     public override void CutIn() { Print("CutIn", "quest status " + GetTmpQuestStatus().GetType().Name); }
-    public override void Layout() { Print("Layout", Own(GetPlayerContainer(), GameCommonReference.QuestUnitManager.PlayerContainer)); }
-    public override void PlayerTurn() { Print("PlayerTurn", Own(GetBattleObjectContainer(), GameCommonReference.QuestUnitManager.BattleObjectContainer)); }
-    public override void PlayerSlash() { Print("PlayerSlash", Own(GetBattleObjectController(), GameCommonReference.QuestUnitManager.BattleObjectController)); }
-    public override void EnemyTurn() { Print("EnemyTurn", Own(GetBattleObjectController(), GameCommonReference.QuestUnitManager.BattleObjectController)); }
-    public override void ParameterCheck() { Print("ParameterCheck", Own(GetBattleObjectContainer(), GameCommonReference.QuestUnitManager.BattleObjectContainer)); }
-    public override void NextBattle() { Print("NextBattle", Own(GetBGContainer(), GameCommonReference.QuestUnitManager.BgContainer)); }
-    public override void Result() { Print("Result", Own(GetCameraContainer(), GameCommonReference.QuestUnitManager.CameraContainer)); }
+    public override void Layout() { Print("Layout", Own(GetPlayerContainer(), sceneManager.PlayerContainer)); }
+    public override void PlayerTurn() { Print("PlayerTurn", Own(GetBattleObjectContainer(), sceneManager.BattleObjectContainer)); }
+    public override void PlayerSlash() { Print("PlayerSlash", Own(GetBattleObjectController(), sceneManager.BattleObjectController)); }
+    public override void EnemyTurn() { Print("EnemyTurn", Own(GetBattleObjectController(), sceneManager.BattleObjectController)); }
+    public override void ParameterCheck() { Print("ParameterCheck", Own(GetBattleObjectContainer(), sceneManager.BattleObjectContainer)); }
+    public override void NextBattle() { Print("NextBattle", Own(GetBGContainer(), sceneManager.BgContainer)); }
+    public override void Result() { Print("Result", Own(GetCameraContainer(), sceneManager.CameraContainer)); }
 
     public override void ResultContents(GameDefine.QuestResult resultState, GameCommonStatus.GameStageClearState clearState)
     {
         Print("ResultContents", "quest status " + GetTmpQuestStatus().GetType().Name);
     }
 
-    public override void GameOver() { Print("GameOver", "quest manager " + QuestManager.GetType().Name); }
+    public override void GameOver() { Print("GameOver", "quest manager is the one the scene set: " + (QuestManager == sceneManager)); }
 }
