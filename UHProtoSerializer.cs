@@ -44,13 +44,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
         int num = instance.id;
         // A zero id is never written, so a record whose id is 0 reads back with the id it already
         // had, which is 0 for a freshly created HimeInfo.
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.groupId;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -91,31 +91,31 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             ProtoWriter.EndSubItem(token, dest);
         }
         num = instance.str;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.hp;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.levelMax;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.maxLvExp;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.partyCost;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -138,7 +138,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
         }
         }
         num = instance.evolutionCt;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -156,19 +156,19 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
         }
         }
         num = instance.x;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.y;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.scale;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -180,13 +180,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             ProtoWriter.WriteString(strVal, dest);
         }
         num = instance.lovePower;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.specialUpMaxLovePower;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -547,7 +547,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
     private static void Write(ALLENOR.HimeSkillInfo instance, ProtoWriter dest)
     {
         int num = instance.id;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -572,19 +572,19 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             ProtoWriter.WriteString(strVal, dest);
         }
         num = instance.gauge;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.index;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.turn;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -619,7 +619,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             ProtoWriter.WriteString(strVal, dest);
         }
         num = instance.skillCost;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -764,13 +764,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
     private static void Write(ALLENOR.PrincessEvolutionInfo instance, ProtoWriter dest)
     {
         int num = instance.id;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.gameMoney;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
@@ -843,13 +843,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
     private static void Write(ALLENOR.PrincessEvolutionMaterialInfo instance, ProtoWriter dest)
     {
         int num = instance.himeId;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.num;
-        if(num != (int)0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
