@@ -253,25 +253,22 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 3:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
                 	// ReadString is checked against null before assigning, so a value already on
                 	// the instance is replaced only by a string that was actually read.
-                	if(schemaVal != null) SubVal.attributeType = schemaVal;
+                	if(schemaVal != null) instance.attributeType = schemaVal;
                 }
                 break;
             case 4:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.rare = schemaVal;
+                	if(schemaVal != null) instance.rare = schemaVal;
                 }
                 break;
             case 5:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                     // The existing skill object is passed in so its fields are merged with the
                     // incoming ones instead of being replaced. If skill was null, the nested Read
                     // creates a new one.
@@ -281,18 +278,17 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                     ProtoReader.EndSubItem(token, source);
                 	// If the stream holds the same field more than once, the later occurrence
                 	// merges into the object already built from the earlier one.
-                	if(schemaVal != null) SubVal.skill = schemaVal;
+                	if(schemaVal != null) instance.skill = schemaVal;
                 }
                 break;
             case 6:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                     global::ALLENOR.HimeSkillInfo SubValleaderSkill = instance.leaderSkill;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                 	var schemaVal = Read(SubValleaderSkill, source);
                     ProtoReader.EndSubItem(token, source);
-                	if(schemaVal != null) SubVal.leaderSkill = schemaVal;
+                	if(schemaVal != null) instance.leaderSkill = schemaVal;
                 }
                 break;
             case 7:
@@ -318,10 +314,9 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 12:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                     // A list that already exists is added to, not cleared, so reading into a
                     // populated HimeInfo appends new lines after the old ones.
-                    global::System.Collections.Generic.List<global::ALLENOR.HimeWordInfo> SubValword = SubVal.word;
+                    global::System.Collections.Generic.List<global::ALLENOR.HimeWordInfo> SubValword = instance.word;
                     global::System.Collections.Generic.List<global::ALLENOR.HimeWordInfo> oldVal = SubValword, newVal;
                 	if (SubValword == null)
                 	{
@@ -344,7 +339,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	// here. An existing list has already been changed in place.
                 	newVal = !object.ReferenceEquals(oldVal, SubValword)
                 		? SubValword : null;
-                	if (newVal != null) SubVal.word = newVal;
+                	if (newVal != null) instance.word = newVal;
                 }
                 break;
             case 13:
@@ -354,8 +349,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 14:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionInfo> SubValevolution = SubVal.evolution;
+                    global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionInfo> SubValevolution = instance.evolution;
                     global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionInfo> oldVal = SubValevolution, newVal;
                 	if (SubValevolution == null)
                 	{
@@ -371,7 +365,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValevolution)
                 		? SubValevolution : null;
-                	if (newVal != null) SubVal.evolution = newVal;
+                	if (newVal != null) instance.evolution = newVal;
                 }
                 break;
             case 15:
@@ -389,9 +383,8 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 18:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.evolutionType = schemaVal;
+                	if(schemaVal != null) instance.evolutionType = schemaVal;
                 }
                 break;
             case 19:
@@ -405,8 +398,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 21:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValabilities = SubVal.abilities;
+                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValabilities = instance.abilities;
                     global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> oldVal = SubValabilities, newVal;
                 	if (SubValabilities == null)
                 	{
@@ -422,14 +414,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValabilities)
                 		? SubValabilities : null;
-                	if (newVal != null) SubVal.abilities = newVal;
+                	if (newVal != null) instance.abilities = newVal;
                 }
                 break;
             case 22:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValblackListSkillList = SubVal.blackListSkillList;
+                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValblackListSkillList = instance.blackListSkillList;
                     global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> oldVal = SubValblackListSkillList, newVal;
                 	if (SubValblackListSkillList == null)
                 	{
@@ -445,14 +436,13 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValblackListSkillList)
                 		? SubValblackListSkillList : null;
-                	if (newVal != null) SubVal.blackListSkillList = newVal;
+                	if (newVal != null) instance.blackListSkillList = newVal;
                 }
                 break;
             case 23:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                    global::ALLENOR.HimeInfo SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValwhiteListSkillList = SubVal.whiteListSkillList;
+                    global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> SubValwhiteListSkillList = instance.whiteListSkillList;
                     global::System.Collections.Generic.List<global::ALLENOR.HimeSkillInfo> oldVal = SubValwhiteListSkillList, newVal;
                 	if (SubValwhiteListSkillList == null)
                 	{
@@ -468,7 +458,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValwhiteListSkillList)
                 		? SubValwhiteListSkillList : null;
-                	if (newVal != null) SubVal.whiteListSkillList = newVal;
+                	if (newVal != null) instance.whiteListSkillList = newVal;
                 }
                 break;
             // Field numbers not listed here are skipped, so data written with extra fields still
@@ -512,8 +502,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 1:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfoList(), source);
                 {
-                    global::ALLENOR.HimeInfoList SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.HimeInfo> SubValhimeInfo = SubVal.himeInfo;
+                    global::System.Collections.Generic.List<global::ALLENOR.HimeInfo> SubValhimeInfo = instance.himeInfo;
                     global::System.Collections.Generic.List<global::ALLENOR.HimeInfo> oldVal = SubValhimeInfo, newVal;
                 	if (SubValhimeInfo == null)
                 	{
@@ -529,7 +518,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValhimeInfo)
                 		? SubValhimeInfo : null;
-                	if (newVal != null) SubVal.himeInfo = newVal;
+                	if (newVal != null) instance.himeInfo = newVal;
                 }
                 break;
             default:
@@ -641,25 +630,22 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 2:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                    global::ALLENOR.HimeSkillInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.type = schemaVal;
+                	if(schemaVal != null) instance.type = schemaVal;
                 }
                 break;
             case 3:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                    global::ALLENOR.HimeSkillInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.name = schemaVal;
+                	if(schemaVal != null) instance.name = schemaVal;
                 }
                 break;
             case 4:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                    global::ALLENOR.HimeSkillInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.mesg = schemaVal;
+                	if(schemaVal != null) instance.mesg = schemaVal;
                 }
                 break;
             case 5:
@@ -691,9 +677,8 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 11:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                    global::ALLENOR.HimeSkillInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.skillEffectType = schemaVal;
+                	if(schemaVal != null) instance.skillEffectType = schemaVal;
                 }
                 break;
             case 12:
@@ -736,17 +721,15 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 1:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeWordInfo(), source);
                 {
-                    global::ALLENOR.HimeWordInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.type = schemaVal;
+                	if(schemaVal != null) instance.type = schemaVal;
                 }
                 break;
             case 2:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeWordInfo(), source);
                 {
-                    global::ALLENOR.HimeWordInfo SubVal = instance;
                 	var schemaVal = source.ReadString();
-                	if(schemaVal != null) SubVal.mesg = schemaVal;
+                	if(schemaVal != null) instance.mesg = schemaVal;
                 }
                 break;
             default:
@@ -808,8 +791,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 3:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.PrincessEvolutionInfo(), source);
                 {
-                    global::ALLENOR.PrincessEvolutionInfo SubVal = instance;
-                    global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionMaterialInfo> SubValmaterial = SubVal.material;
+                    global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionMaterialInfo> SubValmaterial = instance.material;
                     global::System.Collections.Generic.List<global::ALLENOR.PrincessEvolutionMaterialInfo> oldVal = SubValmaterial, newVal;
                 	if (SubValmaterial == null)
                 	{
@@ -825,7 +807,7 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 	while (source.TryReadFieldHeader(num));
                 	newVal = !object.ReferenceEquals(oldVal, SubValmaterial)
                 		? SubValmaterial : null;
-                	if (newVal != null) SubVal.material = newVal;
+                	if (newVal != null) instance.material = newVal;
                 }
                 break;
             default:
