@@ -253,17 +253,17 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 3:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
+                	var value = source.ReadString();
                 	// ReadString is checked against null before assigning, so a value already on
                 	// the instance is replaced only by a string that was actually read.
-                	if(schemaVal != null) instance.attributeType = schemaVal;
+                	if(value != null) instance.attributeType = value;
                 }
                 break;
             case 4:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.rare = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.rare = value;
                 }
                 break;
             case 5:
@@ -274,11 +274,11 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                     // creates a new one.
                     global::ALLENOR.HimeSkillInfo SubValskill = instance.skill;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                	var schemaVal = Read(SubValskill, source);
+                	var value = Read(SubValskill, source);
                     ProtoReader.EndSubItem(token, source);
                 	// If the stream holds the same field more than once, the later occurrence
                 	// merges into the object already built from the earlier one.
-                	if(schemaVal != null) instance.skill = schemaVal;
+                	if(value != null) instance.skill = value;
                 }
                 break;
             case 6:
@@ -286,9 +286,9 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
                 {
                     global::ALLENOR.HimeSkillInfo SubValleaderSkill = instance.leaderSkill;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                	var schemaVal = Read(SubValleaderSkill, source);
+                	var value = Read(SubValleaderSkill, source);
                     ProtoReader.EndSubItem(token, source);
-                	if(schemaVal != null) instance.leaderSkill = schemaVal;
+                	if(value != null) instance.leaderSkill = value;
                 }
                 break;
             case 7:
@@ -383,8 +383,8 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 18:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.evolutionType = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.evolutionType = value;
                 }
                 break;
             case 19:
@@ -630,22 +630,22 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 2:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.type = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.type = value;
                 }
                 break;
             case 3:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.name = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.name = value;
                 }
                 break;
             case 4:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.mesg = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.mesg = value;
                 }
                 break;
             case 5:
@@ -677,8 +677,8 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 11:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeSkillInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.skillEffectType = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.skillEffectType = value;
                 }
                 break;
             case 12:
@@ -721,15 +721,15 @@ typeof(global::ALLENOR.PrincessEvolutionMaterialInfo),
             case 1:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeWordInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.type = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.type = value;
                 }
                 break;
             case 2:
                 if(instance == null) ProtoReader.NoteObject(instance = new global::ALLENOR.HimeWordInfo(), source);
                 {
-                	var schemaVal = source.ReadString();
-                	if(schemaVal != null) instance.mesg = schemaVal;
+                	var value = source.ReadString();
+                	if(value != null) instance.mesg = value;
                 }
                 break;
             default:
