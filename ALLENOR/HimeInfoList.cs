@@ -77,19 +77,19 @@ namespace ALLENOR
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xa, IsRequired = false)]
+		[ProtoBuf.ProtoMember(10, IsRequired = false)]
 		public float value3 {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xb, IsRequired = false)]
+		[ProtoBuf.ProtoMember(11, IsRequired = false)]
 		public string skillEffectType {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xc, IsRequired = false)]
+		[ProtoBuf.ProtoMember(12, IsRequired = false)]
 		public int skillCost {
 			get;
 			set;
@@ -223,73 +223,73 @@ namespace ALLENOR
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xa, IsRequired = false)]
+		[ProtoBuf.ProtoMember(10, IsRequired = false)]
 		public int maxLvExp {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xb, IsRequired = false)]
+		[ProtoBuf.ProtoMember(11, IsRequired = false)]
 		public int partyCost {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xc, IsRequired = false)]
+		[ProtoBuf.ProtoMember(12, IsRequired = false)]
 		public List<HimeWordInfo> word {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xd, IsRequired = false)]
+		[ProtoBuf.ProtoMember(13, IsRequired = false)]
 		public int evolutionCt {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xe, IsRequired = false)]
+		[ProtoBuf.ProtoMember(14, IsRequired = false)]
 		public List<PrincessEvolutionInfo> evolution {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0xf, IsRequired = false)]
+		[ProtoBuf.ProtoMember(15, IsRequired = false)]
 		public int x {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x10, IsRequired = false)]
+		[ProtoBuf.ProtoMember(16, IsRequired = false)]
 		public int y {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x11, IsRequired = false)]
+		[ProtoBuf.ProtoMember(17, IsRequired = false)]
 		public int scale {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x12, IsRequired = false)]
+		[ProtoBuf.ProtoMember(18, IsRequired = false)]
 		public string evolutionType {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x13, IsRequired = false)]
+		[ProtoBuf.ProtoMember(19, IsRequired = false)]
 		public int lovePower {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x14, IsRequired = false)]
+		[ProtoBuf.ProtoMember(20, IsRequired = false)]
 		public int specialUpMaxLovePower {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x15, IsRequired = false)]
+		[ProtoBuf.ProtoMember(21, IsRequired = false)]
 		public List<HimeSkillInfo> abilities {
 			get;
 			set;
@@ -299,13 +299,13 @@ namespace ALLENOR
 		/// Nothing in this type keeps an id out of both blackListSkillList and whiteListSkillList;
 		/// precedence is decided by whatever reads them.
 		/// </summary>
-		[ProtoBuf.ProtoMember(0x16, IsRequired = false)]
+		[ProtoBuf.ProtoMember(22, IsRequired = false)]
 		public List<HimeSkillInfo> blackListSkillList {
 			get;
 			set;
 		}
 
-		[ProtoBuf.ProtoMember(0x17, IsRequired = false)]
+		[ProtoBuf.ProtoMember(23, IsRequired = false)]
 		public List<HimeSkillInfo> whiteListSkillList {
 			get;
 			set;
